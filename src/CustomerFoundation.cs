@@ -1,0 +1,7 @@
+namespace Selvevel.Shared.Models
+{
+    /// <summary>
+    /// Adds nothing to RelationFoundation.
+    /// </summary>
+    public abstract class CustomerFoundation : RelationFoundation { }
+}
