@@ -118,11 +118,8 @@ namespace Selvevel.Shared.Models
             set { Set(ref vatId, value); }
         }
 
-        /// <summary>
-        /// This StringLength sits on the private field, not on the VatName property.
-        /// </summary>
-        [StringLength(50)]
         private string vatName;
+        [StringLength(50)]
         public string VatName
         {
             get { return vatName; }
