@@ -7,7 +7,7 @@ namespace Selvevel.Shared.Models.Synchronization
     /// <summary>
     /// Sync state row linking a local Id to the identifier the other side uses, OtherId.
     /// </summary>
-    public abstract class SyncObjectStateFoundation
+    public abstract class SyncObjectStateFoundation : ModelBase
     {
         public int Id { get; set; }
         [Required]

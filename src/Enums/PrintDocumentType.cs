@@ -1,0 +1,14 @@
+namespace Selvevel.Shared.Enums
+{
+    /// <summary>
+    /// Kind of document a print layout is for.
+    /// </summary>
+    public enum PrintDocumentType
+    {
+        SalesOrder,
+        PurchaseOrder,
+        PackingSlip,
+        Invoice,
+        Sticker
+    }
+}

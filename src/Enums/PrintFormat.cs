@@ -1,0 +1,11 @@
+namespace Selvevel.Shared.Enums
+{
+    /// <summary>
+    /// Output format a printer takes.
+    /// </summary>
+    public enum PrintFormat
+    {
+        Pdf,
+        Zpl
+    }
+}
