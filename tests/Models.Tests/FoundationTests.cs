@@ -6,9 +6,9 @@ using static Selvevel.Shared.Models.Tests.Caller;
 namespace Selvevel.Shared.Models.Tests
 {
     /// <summary>
-    /// One test a job: derive models, set properties, listen to the notices, validate.
+    /// Models derived from the foundations: set properties, listen to the notices, validate.
     /// </summary>
-    public class JobTests
+    public class FoundationTests
     {
         [Fact]
         public void Relations()
