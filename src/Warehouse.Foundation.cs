@@ -5,7 +5,7 @@ using Selvevel.Shared.Enums;
 namespace Selvevel.Shared.Models
 {
     /// <summary>
-    /// Warehouse uses plain auto-properties, so unlike the models above, changes raise no change
+    /// Warehouse uses plain auto-properties, so unlike most models, changes raise no change
     /// notice.
     /// </summary>
     public class WarehouseFoundation : ModelBase
